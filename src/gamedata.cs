@@ -1,0 +1,5 @@
+public class gamedata {
+
+	public static int collectitems;
+	public static int collecteditems;
+}
